@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds a native pointer without owning it. It never frees what it points to, so it has no Dispose
+/// or finalizer.
+/// </summary>
+public class SWIGTYPE_p_p_unsigned_long_long {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_p_unsigned_long_long(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_unsigned_long_long() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_unsigned_long_long obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
