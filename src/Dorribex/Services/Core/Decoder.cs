@@ -7,6 +7,7 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using modcom_types;
 
 /// <summary>
 /// Decoder class decodes session data using hsapi sdk
