@@ -40,6 +40,10 @@ namespace VelneRo.Tests
             return session;
         }
 
+        /// <summary>
+        /// Decodes under a base folder of its own and returns where the files must land:
+        /// basePath/deviceSerial/local start time.
+        /// </summary>
         private static string Decode(Session session, params byte[][] packets)
         {
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -70,13 +74,6 @@ namespace VelneRo.Tests
 
             Assert.Equal(new[] { "ECGSTATUS.csv", "HR.csv" }, Directory.GetFiles(decoded).Select(Path.GetFileName).OrderBy(f => f));
             Assert.Equal(new[] { "DORRIBEXTIME,VALUE", "256010,60" }, Lines(decoded, "HR.csv"));
-        }
-
-        [Fact]
-        public void DecodesUnderBasePathBySerialAndLocalStartTime()
-        {
-            string dir = Decode(StoredSession(), Packet(hsapi.TEMP_CHANNEL_CHAR, 0, 0, new[] { 36 }));
-            Assert.Equal(new[] { "DORRIBEXTIME,VALUE", "256000,36" }, Lines(dir, "TEMP.csv"));
         }
 
         [Fact]

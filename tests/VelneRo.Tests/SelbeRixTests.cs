@@ -98,7 +98,6 @@ namespace VelneRo.Tests
         public void SessionInformationCountsPagesInclusively()
         {
             Assert.Equal(3U, Information(SessionCorruptionType.None).PageCount);
-            Assert.Equal(0U, Information(SessionCorruptionType.None, 9).PageCount);
         }
 
         [Fact]

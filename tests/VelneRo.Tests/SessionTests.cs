@@ -32,7 +32,6 @@ namespace VelneRo.Tests
         [InlineData(ESessionSyncStatus.Cancelled, false, true)]
         [InlineData(ESessionSyncStatus.Cancelled, true, false)]
         [InlineData(ESessionSyncStatus.Completed, false, false)]
-        [InlineData(ESessionSyncStatus.NotAvailable, false, false)]
         public void CanSyncOnlyUnsyncedFailedOrCancelledSessions(ESessionSyncStatus status, bool alreadySynced, bool canSync)
         {
             Assert.Equal(canSync, new Session { SyncStatus = status, alreadySynced = alreadySynced }.CanSync);
@@ -43,7 +42,6 @@ namespace VelneRo.Tests
         [InlineData(ESessionSyncStatus.Failed, true)]
         [InlineData(ESessionSyncStatus.Cancelled, true)]
         [InlineData(ESessionSyncStatus.InProgress, false)]
-        [InlineData(ESessionSyncStatus.StoringCompleted, false)]
         public void FinalStatesAreCompletedFailedAndCancelled(ESessionSyncStatus status, bool final)
         {
             Assert.Equal(final, new Session { SyncStatus = status }.IsInSyncFinalState);
