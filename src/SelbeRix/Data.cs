@@ -96,7 +96,7 @@ namespace SelbeRix
                 && sessionInformation.EndPage == this.EndPage
                 && sessionInformation.PageCount == this.PageCount
                 && sessionInformation.Corrupted == this.Corrupted
-                && sessionInformation.SessionId.Equals(this.SessionId));
+                && Equals(sessionInformation.SessionId, this.SessionId));
         }
     
         /// <summary>
@@ -113,7 +113,7 @@ namespace SelbeRix
             result = result*23 + StartPage.GetHashCode();
             result = result*23 + EndPage.GetHashCode();
             result = result*23 + PageCount.GetHashCode();
-            result = result*23 + SessionId.GetHashCode();
+            result = result*23 + (SessionId == null ? 0 : SessionId.GetHashCode());
             result = result*23 + Corrupted.GetHashCode();
             return result;
         }
@@ -317,10 +317,10 @@ namespace SelbeRix
             // RawBytes and Firmware are left out, so ids that differ only there compare equal. The
             // string comparison is ordinal and case-sensitive.
             return (sessionId.Timestamp == this.Timestamp
-                && sessionId.SoftwareId.Equals(this.SoftwareId)
+                && string.Equals(sessionId.SoftwareId, this.SoftwareId)
                 && sessionId.SoftwareProtocol == this.SoftwareProtocol
                 && sessionId.UserId == this.UserId
-                && sessionId.DeviceUid.Equals(this.DeviceUid));
+                && string.Equals(sessionId.DeviceUid, this.DeviceUid));
         }
 
         /// <summary>

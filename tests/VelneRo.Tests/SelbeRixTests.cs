@@ -79,6 +79,8 @@ namespace VelneRo.Tests
             other[20] = 1;
             Assert.NotEqual(a, new SessionId(other));
             Assert.False(a.Equals(null));
+            // The parameterless constructor leaves the strings null.
+            Assert.Equal(new SessionId(), new SessionId());
         }
 
         private static SessionInformation Information(SessionCorruptionType corruption, uint endPage = 12)
