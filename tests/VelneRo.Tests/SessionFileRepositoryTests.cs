@@ -62,9 +62,12 @@ namespace VelneRo.Tests
 
             session.endPage = 7;
             session.firmwareRev = "2.0.0";
+            // Device user ids are unsigned 32-bit.
+            session.userId = uint.MaxValue;
             _repository.UpdateSession(session);
             Assert.Equal(7, Stored(session).endPage);
             Assert.Equal("2.0.0", Stored(session).firmwareRev);
+            Assert.Equal(uint.MaxValue, Stored(session).userId);
 
             _repository.RemoveSession(session);
             Assert.False(_repository.DoesSessionExist(session));

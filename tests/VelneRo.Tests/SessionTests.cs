@@ -88,5 +88,11 @@ namespace VelneRo.Tests
             }
             Assert.True(Directory.Exists(HxEnvironment.GetLicenseDir()));
         }
+
+        [Fact]
+        public void UpdateFeedIsFetchedOverHttps()
+        {
+            Assert.StartsWith("https://", HxEnvironment.GetAppCastUrl());
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Dorribex.Services
 
         public static string GetAppCastUrl()
         {
-            return "http://updates.vendor.example/HxServices/WinHxServices/PROD/appcast.xml";
+            return "https://updates.vendor.example/HxServices/WinHxServices/PROD/appcast.xml";
         }
 
         public static string GetDashboardUrl()

@@ -369,7 +369,7 @@ namespace Dorribex.Services.Core.EF
                 softwareUid = dict["softwareUid"],
                 start = Int64.Parse(dict["start"]),
                 startPage = Int32.Parse(dict["startPage"]),
-                userId = Int32.Parse(dict["userId"])
+                userId = Int64.Parse(dict["userId"])
             };
 
             if (dict.ContainsKey("crcCorruption"))
