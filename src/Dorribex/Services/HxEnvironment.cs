@@ -43,8 +43,7 @@ namespace Dorribex.Services
         public static string GetDataDir()
         {
             string home = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string dataDir = null;
-            dataDir = Path.Combine(home, @"VendorCompany_Inc\DATA\PROD");
+            string dataDir = Path.Combine(home, @"VendorCompany_Inc\DATA\PROD");
             if (!Directory.Exists(dataDir))
             {
                 Directory.CreateDirectory(dataDir);

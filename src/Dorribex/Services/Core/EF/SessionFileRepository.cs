@@ -91,7 +91,6 @@ namespace Dorribex.Services.Core.EF
             string filePath = this.GetPageFilePath(session, page.PageNumber);
             string json = ConvertPageToString(page);
             File.WriteAllText(filePath, json);
-            string sessionFilePath = GetSessionDataFilePath(session);
             stream.Write(page.Data, 0, page.Data.Length);
         }
 
@@ -101,7 +100,6 @@ namespace Dorribex.Services.Core.EF
         /// </summary>
         public bool DoesSessionHaveAllData(Session session)
         {
-            int start = session.startPage;
             int end = session.endPage;
             string filePath = this.GetPageFilePath(session, end);
             return (File.Exists(filePath));
