@@ -27,7 +27,7 @@ namespace SelbeRix
             DateTime baseDateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
             // Integer division drops the fraction. For example, 640 becomes 2 seconds, not 2.5.
-            return baseDateTime.AddSeconds((double)(dorribexTime / 256));
+            return baseDateTime.AddSeconds(dorribexTime / 256);
         }
 
         public static string GetHexStringFromBytes(byte[] bytes)
